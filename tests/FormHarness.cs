@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace TorteRix.Tests
+{
+    // One test's run of the program: a fresh working folder holding what the program reads, the
+    // real PBCARDForm shown, and its modal dialogs answered in the order they open.
+    public sealed class FormHarness : IDisposable
+    {
+        readonly string oldDirectory = Environment.CurrentDirectory;
+        readonly Queue<string> answers = new Queue<string>();
+        readonly Timer timer = new Timer { Interval = 50 };
+        public readonly string Folder = Path.Combine(Path.GetTempPath(), "torterix-" + Guid.NewGuid().ToString("N"));
+        public readonly PBCARDForm Form;
+
+        public FormHarness()
+        {
+            foreach (var dir in new[] { "configtxt", "Base_de_donnee" })
+            {
+                var source = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, dir);
+                Directory.CreateDirectory(Path.Combine(Folder, dir));
+                foreach (var file in Directory.Exists(source) ? Directory.GetFiles(source) : new string[0])
+                    File.Copy(file, Path.Combine(Folder, dir, Path.GetFileName(file)));
+            }
+            Environment.CurrentDirectory = Folder;
+            timer.Tick += Answer;
+            timer.Start();
+            Form = new PBCARDForm();
+            Form.Show();
+            Application.DoEvents();
+        }
+
+        // The phone dialog gets the next answer typed in and OK pressed; a message box gets the
+        // button that the next answer names ("Yes", "No"), else "OK".
+        public void Answers(params string[] texts)
+        {
+            foreach (var text in texts) answers.Enqueue(text);
+        }
+
+        void Answer(object sender, EventArgs e)
+        {
+            var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != Form && f.Visible);
+            if (dialog == null) return;
+            var buttons = dialog.Controls.OfType<Button>().ToList();
+            var box = dialog.Controls.OfType<TextBox>().FirstOrDefault();
+            var next = answers.Count > 0 ? answers.Peek() : null;
+            if (box != null || buttons.Any(b => b.Text == next))
+            {
+                if (box != null) box.Text = answers.Dequeue();
+                else answers.Dequeue();
+                buttons.First(b => box != null || b.Text == next).PerformClick();
+            }
+            else
+                buttons.First(b => b.Text == "OK").PerformClick();
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
+            Form.Dispose();
+            Environment.CurrentDirectory = oldDirectory;
+            Directory.Delete(Folder, true);
+        }
+    }
+}
