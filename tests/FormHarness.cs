@@ -43,6 +43,18 @@ namespace TorteRix.Tests
             foreach (var text in texts) answers.Enqueue(text);
         }
 
+        public T Find<T>(string name) where T : Control
+        {
+            return (T)Form.Controls.Find(name, true).Single();
+        }
+
+        // Presses a button of the main window, as a user does.
+        public void Click(string button)
+        {
+            Find<Button>(button).PerformClick();
+            Application.DoEvents();
+        }
+
         void Answer(object sender, EventArgs e)
         {
             var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != Form && f.Visible);
