@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -29,6 +30,7 @@ namespace TorteRix.Tests
                     File.Copy(file, Path.Combine(Folder, dir, Path.GetFileName(file)));
             }
             Environment.CurrentDirectory = Folder;
+            Sql(File.ReadAllText("Base_de_donnee/Mybase.sql"));
             timer.Tick += Answer;
             timer.Start();
             Form = new PBCARDForm();
@@ -41,6 +43,25 @@ namespace TorteRix.Tests
         public void Answers(params string[] texts)
         {
             foreach (var text in texts) answers.Enqueue(text);
+        }
+
+        // Runs SQL on this run's contacts database with sqlite3, and returns what it prints.
+        public string Sql(string sql)
+        {
+            var info = new ProcessStartInfo("sqlite3", "Base_de_donnee/Mybase.mdb")
+            {
+                UseShellExecute = false,
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true
+            };
+            using (var process = Process.Start(info))
+            {
+                process.StandardInput.Write(sql);
+                process.StandardInput.Close();
+                var output = process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                return output.Trim();
+            }
         }
 
         public T Find<T>(string name) where T : Control
