@@ -20,7 +20,8 @@ namespace TorteRix.Tests
         public readonly string Folder = Path.Combine(Path.GetTempPath(), "torterix-" + Guid.NewGuid().ToString("N"));
         public readonly PBCARDForm Form;
 
-        public FormHarness()
+        // The teams given, if any, are written to liste_equipe.txt before the window opens.
+        public FormHarness(params string[] teams)
         {
             foreach (var dir in new[] { "configtxt", "Base_de_donnee" })
             {
@@ -31,6 +32,8 @@ namespace TorteRix.Tests
             }
             Environment.CurrentDirectory = Folder;
             Sql(File.ReadAllText("Base_de_donnee/Mybase.sql"));
+            if (teams.Length > 0)
+                File.WriteAllLines("configtxt/liste_equipe.txt", teams);
             timer.Tick += Answer;
             timer.Start();
             Form = new PBCARDForm();
