@@ -527,7 +527,8 @@ namespace TorteRix {
             OleDbConnection MyOledbConnection1 = new OleDbConnection();
             OleDbCommand MyOledbCommand1 = new OleDbCommand();
 
-            // Unlike the two handlers above, Phone_sup is not reset here before the lookup.
+            // This reset plays the same role as in Ajout_mail_pour_sms.
+            Phone_sup = "";
             try
             {
                 MyOledbConnection1.ConnectionString = @"provider=microsoft.jet.oledb.4.0;data source=.\\Base_de_donnee\\Mybase.mdb;Persist Security Info=False";
@@ -556,32 +557,6 @@ namespace TorteRix {
             if (Phone_sup != "")
             {
 
-                // The team list is rewritten through the temporary file liste_equipe1.txt. Every
-                // line equal to the typed name is dropped, so duplicates go too.
-                string[] lines1 = System.IO.File.ReadAllLines(@".\\configtxt\\liste_equipe.txt");
-
-                for (int i_1 = 0; i_1 < lines1.Length; i_1++)
-                {
-
-                    if (lines1[i_1] != Supprimer_une_equipe_box.Text)
-                    {
-
-                        // Each kept line is appended one at a time, so a liste_equipe1.txt left
-                        // over from an interrupted run would have its content kept in front.
-                        File.AppendAllText(@".\\configtxt\\liste_equipe1.txt", lines1[i_1] + "\r\n");
-
-                    }
-                }
-
-                // The original must be deleted first, because File.Move fails if the target
-                // already exists.
-                File.Delete(@".\\configtxt\\liste_equipe.txt");
-                File.Move(@".\\configtxt\\liste_equipe1.txt", @".\\configtxt\\liste_equipe.txt");
-
-
-
-                // These checks run after the list file has already been rewritten. The rewrite
-                // above happens whatever they decide.
                 if (Supprimer_une_equipe_box.Text == "")
                 {
                     MessageBox.Show("ENTREZ UNE CLASSE A SUPPRIMER !!!", "",
@@ -600,8 +575,7 @@ namespace TorteRix {
 
                 try
                 {
-                    // Contacts are deleted only after an explicit Yes. No stops at this point, but
-                    // the list file has already been rewritten.
+                    // The team and its contacts are deleted only after an explicit Yes.
                     DialogResult message_suppr_eq = MessageBox.Show("ATTENTION !! LA SUPPRESSION DE L'EQUIPE << " +
                     Supprimer_une_equipe_box.Text + " >> ENTRAINERA LA SUPPRESSION DES CONTACTS LIES A CETTE EQUIPE", "",
                                              MessageBoxButtons.YesNo, MessageBoxIcon.Hand);
@@ -619,6 +593,28 @@ namespace TorteRix {
                         MyDataAdapter_suppr_eq.SelectCommand.Parameters.AddWithValue("@EQUIPE_CLASSE", Supprimer_une_equipe_box.Text);
                         DataSet MydataSet_suppr_eq = new DataSet();
                         MyDataAdapter_suppr_eq.Fill(MydataSet_suppr_eq, "JALMERA6");
+
+                        // The team list is rewritten through the temporary file liste_equipe1.txt. Every
+                        // line equal to the typed name is dropped, so duplicates go too.
+                        string[] lines1 = System.IO.File.ReadAllLines(@".\\configtxt\\liste_equipe.txt");
+                        File.WriteAllText(@".\\configtxt\\liste_equipe1.txt", "");
+
+                        for (int i_1 = 0; i_1 < lines1.Length; i_1++)
+                        {
+
+                            if (lines1[i_1] != Supprimer_une_equipe_box.Text)
+                            {
+
+                                // Each kept line is appended to liste_equipe1.txt, started empty above.
+                                File.AppendAllText(@".\\configtxt\\liste_equipe1.txt", lines1[i_1] + "\r\n");
+
+                            }
+                        }
+
+                        // The original must be deleted first, because File.Move fails if the target
+                        // already exists.
+                        File.Delete(@".\\configtxt\\liste_equipe.txt");
+                        File.Move(@".\\configtxt\\liste_equipe1.txt", @".\\configtxt\\liste_equipe.txt");
 
                         MessageBox.Show("SUPPRESSION EFFECTUEE !!!", "",
                                MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
