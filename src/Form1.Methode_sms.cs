@@ -745,6 +745,9 @@ namespace TorteRix {
             OleDbConnection MyOledbConnection1 = new OleDbConnection();
             OleDbCommand MyOledbCommand1 = new OleDbCommand();
 
+            // Expediteur is emptied so that a number found by an earlier lookup cannot pass the
+            // tests below.
+            Expediteur.Clear();
             try
             {
                 MyOledbConnection1.ConnectionString = @"provider=microsoft.jet.oledb.4.0;data source=.\\Base_de_donnee\\Mybase.mdb;Persist Security Info=False";
@@ -757,8 +760,7 @@ namespace TorteRix {
                 DataSet MydataSet1 = new DataSet();
                 MyDataAdapter1.Fill(MydataSet1, "JALMERA6");
 
-                // Expediteur is filled only when a row matches. It is cleared nowhere in this
-                // method, so it keeps whatever value it had before.
+                // Expediteur is filled only when a row matches.
                 for (int i = 0; i < MydataSet1.Tables["JALMERA6"].Rows.Count; i++)
                 {
                     Expediteur.Text = telephone_box_SMS.Text;

@@ -48,5 +48,18 @@ namespace TorteRix.Tests
                 Assert.All(ComposePanel, name => Assert.False(run.Find<Control>(name).Visible, name));
             }
         }
+
+        [Fact]
+        public void An_unknown_caller_after_a_known_one_gets_no_compose_panel()
+        {
+            using (var run = Start())
+            {
+                Prepare(run, "0601020304", "BLEU");
+                Prepare(run, "0699999999", "ROUGE");
+
+                Assert.Equal("", run.Find<TextBox>("Expediteur").Text);
+                Assert.All(ComposePanel, name => Assert.False(run.Find<Control>(name).Visible, name));
+            }
+        }
     }
 }
