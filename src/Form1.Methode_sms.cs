@@ -93,16 +93,8 @@ namespace TorteRix {
             string date_jour = date_day_creation.Substring(0, 2);
             string date_mois = date_day_creation.Substring(3, 2);
             string date_annee = date_day_creation.Substring(6, 4);
-            // Only the day of the month is compared, not a full date. With creation on the 28th
-            // and today the 3rd, the difference is 3 - 28 = -25, which becomes 25 below and
-            // triggers a reset.
-            int Soustract_date_creation = Convert.ToInt32(current.Day.ToString()) - Convert.ToInt32(date_day_creation.Substring(0, 2));
-            if (Soustract_date_creation < 0)
-            {
-                // The absolute value is used so that a creation day later in the month than today
-                // still counts as a gap.
-                Soustract_date_creation = Soustract_date_creation * -1;
-            }
+            // The gap is the number of whole days since the file was created.
+            int Soustract_date_creation = (current - New_fichier_info.CreationTime).Days;
 
             // The history is cleared when the day gap exceeds 7 or the file reaches 10240000
             // bytes, which is about 9.8 MB. The SMS counter file is cleared with it, so both start
