@@ -83,17 +83,15 @@ namespace TorteRix.Tests
         {
             var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != Form && f.Visible);
             if (dialog == null) return;
-            var buttons = dialog.Controls.OfType<Button>().ToList();
             var box = dialog.Controls.OfType<TextBox>().FirstOrDefault();
             var next = answers.Count > 0 ? answers.Peek() : null;
-            if (box != null || buttons.Any(b => b.Text == next))
+            var named = dialog.Controls.OfType<Button>().FirstOrDefault(b => box != null || b.Text == next);
+            if (named != null)
             {
-                if (box != null) box.Text = answers.Dequeue();
-                else answers.Dequeue();
-                buttons.First(b => box != null || b.Text == next).PerformClick();
+                answers.Dequeue();
+                if (box != null) box.Text = next;
             }
-            else
-                buttons.First(b => b.Text == "OK").PerformClick();
+            (named ?? dialog.Controls.OfType<Button>().First(b => b.Text == "OK")).PerformClick();
         }
 
         public void Dispose()
