@@ -283,6 +283,7 @@ namespace TorteRix {
                     MessageBox.Show(" LE TEXTBOX MAIL EST VIDE !!!", "",
                             MessageBoxButtons.OKCancel, MessageBoxIcon.Hand);
 
+                    message_box.Dispose();
                     return;
                 }
                 // Deleting before appending makes the file hold only the new address, instead of
@@ -316,6 +317,7 @@ namespace TorteRix {
                 MessageBox.Show(" IMPOSSIBLE D'AJOUTER LE MAIL !!!", "",
                                MessageBoxButtons.OKCancel, MessageBoxIcon.Hand);
             }
+            message_box.Dispose();
 
 
 
@@ -424,6 +426,7 @@ namespace TorteRix {
                     MessageBox.Show(" LE TEXTBOX MOT DE PASSE EST VIDE !!!", "",
                             MessageBoxButtons.OKCancel, MessageBoxIcon.Hand);
 
+                    message_box.Dispose();
                     return;
                 }
                 // Delete then append leaves exactly the new password in the file.
@@ -453,6 +456,7 @@ namespace TorteRix {
                 MessageBox.Show(" IMPOSSIBLE D'AJOUTER LE MOT DE PASSE !!!", "",
                                MessageBoxButtons.OKCancel, MessageBoxIcon.Hand);
             }
+            message_box.Dispose();
         }
 
 
@@ -554,6 +558,7 @@ namespace TorteRix {
                     MessageBox.Show("ENTREZ UNE CLASSE A SUPPRIMER !!!", "",
                             MessageBoxButtons.OK, MessageBoxIcon.Hand);
 
+                    message_box.Dispose();
                     return;
                 }
 
@@ -562,6 +567,7 @@ namespace TorteRix {
                 {
                     MessageBox.Show("CETTE CLASSE N'EXISTE PAS !!!", "",
                                        MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    message_box.Dispose();
                     return;
                 }
 
@@ -650,6 +656,7 @@ namespace TorteRix {
 
                 }
             }
+            message_box.Dispose();
 
 
         }
@@ -669,6 +676,7 @@ namespace TorteRix {
                 System.Windows.Forms.MessageBox.Show("VEUILLEZ ENTRER UNE EQUIPE!!", "",
                     MessageBoxButtons.OK, MessageBoxIcon.Hand);
 
+                return;
             }
 
             // This opens without checking that the file exists. A missing liste_equipe.txt throws
@@ -689,8 +697,8 @@ namespace TorteRix {
 
             file1.Close();
 
-            // aiguillage stays 1 on every path except a successful add, where it is set to 0 just
-            // before the refill.
+            // Past the empty-name check, aiguillage stays 1 on every path except a successful add,
+            // where it is set to 0 just before the refill.
             aiguillage = 1;
 
             if (nbre > 0)
