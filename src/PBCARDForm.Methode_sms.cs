@@ -9,7 +9,7 @@ using System.IO;
 
 namespace TorteRix {
     /// <summary> 
-    /// Description résumée de Form1.
+    /// Description résumée de PBCARDForm.
     /// </summary>
     public partial class PBCARDForm : Form {
 
