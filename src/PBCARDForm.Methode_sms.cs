@@ -80,19 +80,10 @@ namespace TorteRix {
 
             FileInfo New_fichier_info = new System.IO.FileInfo(@".\\configtxt\\historique.txt");
 
-            string date_day_creation = New_fichier_info.CreationTime.ToString();
-
-            FileInfo fichi1Info = new System.IO.FileInfo(@".\\configtxt\\historique.txt");
-            long taille_fichie1 = fichi1Info.Length;
+            long taille_fichie1 = New_fichier_info.Length;
 
 
 
-            // These positions assume the creation time prints as day/month/year with two-digit day
-            // and month and a four-digit year, as in "05/03/2024 14:10:00". Under another culture
-            // format they pick the wrong fields.
-            string date_jour = date_day_creation.Substring(0, 2);
-            string date_mois = date_day_creation.Substring(3, 2);
-            string date_annee = date_day_creation.Substring(6, 4);
             // The gap is the number of whole days since the file was created.
             int Soustract_date_creation = (current - New_fichier_info.CreationTime).Days;
 
@@ -307,9 +298,6 @@ namespace TorteRix {
                     "ACTION : " + "\r\n" + "==============" + "\r\n" +
                      "MODIFICATION DU MAIL POUR ENVOI SMS" + "\r\n" + "==============" + "\r\n\r\n" + "___________________FIN SMS__________________________" + "\r\n\r\n");
 
-
-                FileInfo New_fichier_info = new System.IO.FileInfo(@".\\configtxt\\historique_evenement.txt");
-
                 Phone_sup = "";
             }
             else
@@ -445,9 +433,6 @@ namespace TorteRix {
                     "\r\n" + "DATE DE MODIFICATION : " + current + "\r\n\r\n" +
                     "ACTION : " + "\r\n" + "==============" + "\r\n" +
                      "MODIFICATION DU MOT DE PASS POUR ENVOI SMS" + "\r\n" + "==============" + "\r\n\r\n" + "___________________FIN SMS__________________________" + "\r\n\r\n");
-
-
-                FileInfo New_fichier_info = new System.IO.FileInfo(@".\\configtxt\\historique_evenement.txt");
 
                 Phone_sup = "";
             }
@@ -625,9 +610,6 @@ namespace TorteRix {
                             "\r\n" + "DATE DE SUPPRESSION : " + current + "\r\n\r\n" +
                             "EQUIPE SUPPRIMEE : " + "\r\n" + "==============" + "\r\n" +
                              Supprimer_une_equipe_box.Text + "\r\n" + "==============" + "\r\n\r\n" + "___________________FIN EVENEMENT__________________________" + "\r\n\r\n");
-
-
-                        FileInfo New_fichier_info = new System.IO.FileInfo(@".\\configtxt\\historique_evenement.txt");
 
 
                         // aiguillage is set to 0 before the combo box is refilled. CREER_EQUIPE
