@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Data;
 using System.Data.OleDb;
-using ADOX;
 using System.IO;
 
 
@@ -721,9 +720,6 @@ namespace TorteRix {
 //--------------------- FONCTION
         private void Recherche_Envoi_SMS_EQ(object sender, EventArgs e)
         {
-            // This Catalog is created but not used in the lines shown.
-            Catalog takDbCat = new Catalog();
-
             OleDbConnection MyOledbConnection1 = new OleDbConnection();
             OleDbCommand MyOledbCommand1 = new OleDbCommand();
 
